@@ -18,12 +18,14 @@ namespace BIT_3202
 		
 		private void BtnShow_Click(object sender, EventArgs e)
 		{
-			
+			pract2a frm = new pract2a();
+			frm.Label1.Text = TextBox1.Text;
+			frm.Show();
 		}
 		
 		private void BtnClose_Click(object sender, EventArgs e)
 		{
-			
+			Close();
 		}
 		
 		private void Label1_Click(object sender, EventArgs e)

@@ -31,5 +31,30 @@ namespace BIT_3202
 				frm.Close();
 			}
 		}
+		
+		[Fact]
+		public void ShowMassgeOpensPract2aWithTextBoxText()
+		{
+			using (pract2 frm = new pract2())
+			{
+				frm.Show();
+				frm.Controls["TextBox1"].Text = "Somchai";
+				((Button)frm.Controls["BtnShow"]).PerformClick();
+				Form shown = Application.OpenForms["pract2a"];
+				Assert.NotNull(shown);
+				Assert.Equal("Somchai", shown.Controls["Label1"].Text);
+				shown.Close();
+				frm.Close();
+			}
+		}
+		
+		[Fact]
+		public void CloseButtonClosesWindow()
+		{
+			pract2 frm = new pract2();
+			frm.Show();
+			((Button)frm.Controls["BtnClose"]).PerformClick();
+			Assert.True(frm.IsDisposed);
+		}
 	}
 }
