@@ -16,7 +16,6 @@ namespace BIT_3202
 				Assert.Equal("สมใจ ตัวอย่าง", frm.Text);
 				Assert.Equal("ชื่อ-นามสกุล", frm.Controls["Label1"].Text);
 				Assert.Equal("สมใจ ตัวอย่าง", frm.Controls["TextBox1"].Text);
-				frm.Close();
 			}
 		}
 		
@@ -28,7 +27,6 @@ namespace BIT_3202
 				frm.Show();
 				typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { EventArgs.Empty });
 				Assert.Equal("Somchai Example", frm.Text);
-				frm.Close();
 			}
 		}
 		
@@ -44,7 +42,6 @@ namespace BIT_3202
 				Assert.NotNull(shown);
 				Assert.Equal("Somchai", shown.Controls["Label1"].Text);
 				shown.Close();
-				frm.Close();
 			}
 		}
 		
